@@ -9,12 +9,12 @@ namespace TalriZoData
     public static class FileOperation
     {
         /// <summary>
-        /// Returns the Temp folder under the exe directory with a trailing backslash, creating the
+        /// Returns the Temp folder under the exe directory with a trailing separator, creating the
         /// folder first if needed. Callers join file names to it directly.
         /// </summary>
         public static string ExeTempPath()
         {
-            var temp = PathCombine(GetExePath("Temp")) + "\\";
+            var temp = PathCombine(GetExePath("Temp")) + Path.DirectorySeparatorChar;
             if (!FileOperation.DirectoryExists(temp))
                 CreateFolder(temp);
             return temp;

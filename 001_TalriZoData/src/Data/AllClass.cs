@@ -1,4 +1,3 @@
-using TalriZoData.baglanti.View;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -12,9 +12,9 @@ namespace TalriZoData.Data
         public static bool BelgeNoGibKullan { get; set; } = false;
         public static bool MerkezMi { get; set; } = false;
         /// <summary>
-        /// Leading backslash lets it be appended directly to AppPath.
+        /// Leading directory separator lets it be appended directly to AppPath.
         /// </summary>
-        public static string Cfg = "\\EDSCn.cfg";
+        public static string Cfg = Path.DirectorySeparatorChar + "EDSCn.cfg";
         /// <summary>
         /// Directory of the running executable, not the working directory, so relative launches
         /// still find the files.
@@ -49,8 +49,8 @@ namespace TalriZoData.Data
         /// Both JSON files sit beside the executable; the path is computed once when the class is
         /// first touched.
         /// </summary>
-        public static string veriTabani = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + "\\EDSJson.json";
-        public static string mailVeriTabani = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + "\\EDSMailJson.json";
+        public static string veriTabani = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + Path.DirectorySeparatorChar + "EDSJson.json";
+        public static string mailVeriTabani = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName) + Path.DirectorySeparatorChar + "EDSMailJson.json";
         public static string DosyaYolu { get; set; }
         public static string MailAdres;
         public static string MailSifre;
