@@ -23,7 +23,7 @@ namespace TalriZoData
         {
             try
             {
-                Process.Start(path);
+                Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
                 return true;
             }
             catch (Exception)
@@ -40,16 +40,16 @@ namespace TalriZoData
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, combinePath);
         }
         /// <summary>
-        /// Goes up one level from the ApplicationData folder, and one more on OS major version 6 or
-        /// above, where that folder sits two levels under the profile. Any failure returns an empty
-        /// string instead of throwing.
+        /// Goes up one level from the ApplicationData folder, and one more on Windows with OS major
+        /// version 6 or above, where that folder sits two levels under the profile. Any failure
+        /// returns an empty string instead of throwing.
         /// </summary>
         public static string GetUserProfilePath()
         {
             try
             {
                 string path = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
-                if (Environment.OSVersion.Version.Major >= 6)
+                if (OperatingSystem.IsWindows() && Environment.OSVersion.Version.Major >= 6)
                     path = Directory.GetParent(path).ToString();
 
                 return path;
@@ -70,7 +70,7 @@ namespace TalriZoData
                 string path;
                 path = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
 
-                if (Environment.OSVersion.Version.Major >= 6)
+                if (OperatingSystem.IsWindows() && Environment.OSVersion.Version.Major >= 6)
                     path = Directory.GetParent(path).ToString();
 
                 return Path.Combine(path, combinePath);

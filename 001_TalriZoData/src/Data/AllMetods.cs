@@ -643,7 +643,7 @@ ORDER BY STHAR.STHAR_KDV;
             }
             catch (Exception ex)
             {
-                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> Subeler() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
+                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> AlisMatrahi() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
                 return new List<KdvBilgi>();
             }
         }
@@ -745,7 +745,7 @@ ORDER BY STHAR.STHAR_KDV;
             }
             catch (Exception ex)
             {
-                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> Subeler() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
+                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> AlisIadeMatrahi() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
                 return new List<KdvBilgi>();
             }
         }
@@ -853,7 +853,7 @@ ORDER BY STHAR.STHAR_KDV;
             }
             catch (Exception ex)
             {
-                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> Subeler() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
+                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> SatisMatrahi() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
                 return new List<KdvBilgi>();
             }
         }
@@ -947,7 +947,7 @@ ORDER BY STHAR.STHAR_KDV;
             }
             catch (Exception ex)
             {
-                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> Subeler() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
+                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> SatisIadeMAtrahi() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
                 return new List<KdvBilgi>();
             }
         }
@@ -972,7 +972,7 @@ ORDER BY STHAR.STHAR_KDV;
             }
             catch (Exception ex)
             {
-                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> Subeler() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
+                DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> Muavin() " + "\nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\n" + ex.ToString());
                 return new List<Muavin>();
             }
         }
@@ -1091,7 +1091,7 @@ ORDER BY STHAR.STHAR_KDV;
 			}
 			catch (Exception ex)
 			{
-				DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> FaturayiKapat() \nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"\n"+ex.ToString());
+				DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> FaturayiAc() \nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"\n"+ex.ToString());
 			}
 		}
         
