@@ -4,4 +4,5 @@ set -e
 cd "$(dirname "$0")"
 bash stubs/smtp.sh
 # The other stand-ins start here, one line each.
+bash stubs/postbox.sh
 PATH="$PWD/stubs:$PATH" LANG=tr_TR.UTF-8 dotnet test "$@"
