@@ -4,5 +4,6 @@ set -e
 cd "$(dirname "$0")"
 bash stubs/smtp.sh
 # The other stand-ins start here, one line each.
+bash stubs/sqlserver.sh
 bash stubs/postbox.sh
-PATH="$PWD/stubs:$PATH" LANG=tr_TR.UTF-8 dotnet test "$@"
+PATH="$PWD/stubs:$PATH" LANG=tr_TR.UTF-8 DOTNET_CLI_UI_LANGUAGE=en dotnet test "$@"
