@@ -89,3 +89,14 @@ CREATE TABLE dbo.EFATCARIEKR (
 -- The company list of the NETSIS database (read as [NETSIS].[dbo].[SIRKETLER30]).
 CREATE TABLE dbo.SIRKETLER30 (
     SIRKET VARCHAR(30) NOT NULL PRIMARY KEY);
+
+-- Accounting voucher lines: voucher number, date, account, debit (B) or credit (A), amount, description and
+-- the number of the invoice that the voucher belongs to (read by _Brk_Eds_Muavin of 001_TalriZoData/sql).
+CREATE TABLE dbo.TBLMUHFIS (
+    FISNO VARCHAR(15) NOT NULL,
+    TARIH DATETIME,
+    HES_KOD VARCHAR(35),
+    BA CHAR(1),
+    TUTAR DECIMAL(28, 8),
+    ACIKLAMA VARCHAR(50),
+    EVRAKNO VARCHAR(15));
