@@ -95,6 +95,8 @@ namespace PostBoxStandIn
 
         IEnumerable<Belge> Belgeleri(Kullanici kullanici) => veri.Belgeler.Where(b => b.Vkn == kullanici.Vkn);
 
+        Belge Bul(Kullanici kullanici, string uuid) => Belgeleri(kullanici).FirstOrDefault(b => b.Bilgi.uuid == uuid);
+
         public GetDocumentListResponse GetDocumentList(GetDocumentListRequest istek)
         {
             var sonuc = Denetle(istek.sessionID, istek.paramList, out var kullanici, out var p);
@@ -116,7 +118,7 @@ namespace PostBoxStandIn
             var sonuc = Denetle(istek.sessionID, istek.paramList, out var kullanici, out _);
             if (sonuc.resultCode != Basarili)
                 return new GetDocumentDataResponse(sonuc, null);
-            var belge = Belgeleri(kullanici).FirstOrDefault(b => b.Bilgi.uuid == istek.uuid);
+            var belge = Bul(kullanici, istek.uuid);
             if (belge == null)
                 return new GetDocumentDataResponse(Sonuc(BelgeYok, "Belge bulunamadı: " + istek.uuid), null);
             return new GetDocumentDataResponse(sonuc, new DocumentType { binaryData = Encoding.UTF8.GetBytes(belge.Icerik), fileName = belge.DosyaAdi });
@@ -129,7 +131,7 @@ namespace PostBoxStandIn
                 return new GetDocumentStatusBatchResponse(sonuc, null);
             var durumlar = (istek.uuidList ?? new string[0]).Select(uuid =>
             {
-                var belge = Belgeleri(kullanici).FirstOrDefault(b => b.Bilgi.uuid == uuid);
+                var belge = Bul(kullanici, uuid);
                 return belge == null
                     ? new DocumentStatusBatchType { uuid = uuid, statusCode = BelgeYok, statusDesc = "Belge bulunamadı." }
                     : new DocumentStatusBatchType { uuid = uuid, statusCode = belge.Bilgi.statusCode, statusDesc = belge.Bilgi.statusDesc };
@@ -166,7 +168,7 @@ namespace PostBoxStandIn
             var uuidler = p.Uuidler.Count > 0 ? p.Uuidler : Belgeleri(kullanici).Where(b => b.Eposta != null).Select(b => b.Bilgi.uuid).ToList();
             var liste = uuidler.Select(uuid =>
             {
-                var belge = Belgeleri(kullanici).FirstOrDefault(b => b.Bilgi.uuid == uuid);
+                var belge = Bul(kullanici, uuid);
                 var e = belge?.Eposta;
                 return belge == null ? new MailStatusResult { uuid = uuid, statusCode = BelgeYok, statusDesc = "Belge bulunamadı." }
                     : e == null ? new MailStatusResult { uuid = uuid, statusCode = 0, statusDesc = "E-posta gönderilmedi." }
