@@ -133,6 +133,7 @@ namespace Tests
             Assert.False(AllMetods.FaturaKapatilmismi(tarih.AddDays(1), "1234567890", "ABC2024000000001"));
             AllMetods.FaturayiAc(DateTime.Today, tarih, "ABC202400000001", "ABC2024000000001", "1234567890");
             Assert.False(AllMetods.FaturaKapatilmismi(tarih, "1234567890", "ABC2024000000001"));
+            Assert.Equal("", File.ReadAllText(StaticClass.DosyaYolu));
         }
     }
 }

@@ -53,12 +53,12 @@ namespace Tests
             var zip = Path.Combine(klasor, "belgeler.zip");
             using (var arsiv = ZipFile.Open(zip, ZipArchiveMode.Create))
             {
-                foreach (var ad in new[] { "fatura.pdf", "fatura.xml", "iade.pdf" })
+                foreach (var ad in new[] { "fatura.pdf", "fatura.xml", "Haziran/iade.pdf" })
                     using (var yaz = new StreamWriter(arsiv.CreateEntry(ad).Open()))
                         yaz.Write(ad);
             }
-            Assert.Equal(new[] { Path.Combine(klasor, "fatura.pdf"), Path.Combine(klasor, "iade.pdf") }, FileOperation.ZipToFiles(zip, klasor));
-            Assert.Equal("iade.pdf", File.ReadAllText(Path.Combine(klasor, "iade.pdf")));
+            Assert.Equal(new[] { Path.Combine(klasor, "fatura.pdf"), Path.Combine(klasor, "Haziran", "iade.pdf") }, FileOperation.ZipToFiles(zip, klasor));
+            Assert.Equal("Haziran/iade.pdf", File.ReadAllText(Path.Combine(klasor, "Haziran", "iade.pdf")));
             Assert.False(File.Exists(Path.Combine(klasor, "fatura.xml")));
 
             using (var arsiv = ZipFile.Open(zip + "2", ZipArchiveMode.Create))

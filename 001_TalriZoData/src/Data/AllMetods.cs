@@ -1058,10 +1058,8 @@ ORDER BY STHAR.STHAR_KDV;
            ,[Durum])
      VALUES ('"+islemTarihi2+"' ,'" + faturaTarihi2 + "' ,@vkn ,@faturaNo,@gibFaturaNo ,'Eds' ,1)";
 					
-					// SqlQuery is run only to execute the statement. FirstOrDefault forces it to
-					// run, and the int it returns is not used.
-					var row = (from e in context.Database.SqlQuery<int>(query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo))
-					         select e).FirstOrDefault();
+					// The statement runs as a command with autocommit; the row count it returns is not used.
+					var row = context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
 				}
 			}
 			catch (Exception ex)
@@ -1085,8 +1083,7 @@ ORDER BY STHAR.STHAR_KDV;
                                 SET [Durum] = 0
                                 WHERE [Vkn] = @vkn AND [FaturaNo] = @faturaNo AND [GibFaturaNo] = @gibFaturaNo";
 					
-					var row = (from e in context.Database.SqlQuery<int>(query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo))
-					         select e).FirstOrDefault();
+					var row = context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
 				}
 			}
 			catch (Exception ex)
