@@ -186,7 +186,7 @@ namespace TalriZoData
                             {
                                 throw new IOException("Zip içeriği hedef klasörün dışına çıkıyor: " + entry.FullName);
                             }
-                            Directory.CreateDirectory(Path.GetDirectoryName(entryFullPath));
+                            FileOperation.CreateFolder(Path.GetDirectoryName(entryFullPath));
                             using (FileStream outputFileStream = new FileStream(tempFilePath, FileMode.Create, FileAccess.Write))
                             {
                                 entry.Open().CopyTo(outputFileStream);
