@@ -128,12 +128,15 @@ namespace Tests
         public void FaturayiKapat_KapatilmismiVeAc()
         {
             var tarih = new DateTime(2024, 3, 5);
-            AllMetods.FaturayiKapat(DateTime.Today, tarih, "ABC202400000001", "ABC2024000000001", "1234567890");
+            Assert.True(AllMetods.FaturayiKapat(DateTime.Today, tarih, "ABC202400000001", "ABC2024000000001", "1234567890"));
             Assert.True(AllMetods.FaturaKapatilmismi(tarih, "1234567890", "ABC2024000000001"));
             Assert.False(AllMetods.FaturaKapatilmismi(tarih.AddDays(1), "1234567890", "ABC2024000000001"));
-            AllMetods.FaturayiAc(DateTime.Today, tarih, "ABC202400000001", "ABC2024000000001", "1234567890");
+            Assert.True(AllMetods.FaturayiAc(DateTime.Today, tarih, "ABC202400000001", "ABC2024000000001", "1234567890"));
             Assert.False(AllMetods.FaturaKapatilmismi(tarih, "1234567890", "ABC2024000000001"));
             Assert.Equal("", File.ReadAllText(StaticClass.DosyaYolu));
+            // An 18-character invoice number does not fit the 16-character column, so no row is written.
+            Assert.False(AllMetods.FaturayiKapat(DateTime.Today, tarih, "ABC202400000000002", "ABC2024000000002", "1234567890"));
+            Assert.False(AllMetods.FaturaKapatilmismi(tarih, "1234567890", "ABC2024000000002"));
         }
     }
 }

@@ -14,9 +14,9 @@ namespace Tests
     public class TalriZoTests
     {
         [Fact]
-        public void ELogoFatNo_BuYiliEkler()
+        public void ELogoFatNo_FaturaYiliniKullanir()
         {
-            Assert.Equal("ABC" + DateTime.Now.Year + "000000123", AllMetods.ELogoFatNo("ABC202300000123"));
+            Assert.Equal("ABC2023000000123", AllMetods.ELogoFatNo("ABC202300000123"));
             Assert.Equal("", AllMetods.ELogoFatNo("ABC123"));
         }
 

@@ -188,8 +188,9 @@ namespace TalriZoData
                             }
                             FileOperation.CreateFolder(Path.GetDirectoryName(entryFullPath));
                             using (FileStream outputFileStream = new FileStream(tempFilePath, FileMode.Create, FileAccess.Write))
+                            using (Stream entryStream = entry.Open())
                             {
-                                entry.Open().CopyTo(outputFileStream);
+                                entryStream.CopyTo(outputFileStream);
                             }
                             if (FileOperation.FileExists(tempFilePath))
                             {

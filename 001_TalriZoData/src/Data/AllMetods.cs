@@ -1037,7 +1037,7 @@ ORDER BY STHAR.STHAR_KDV;
 			}
 		}
         
-		public static  void FaturayiKapat(DateTime islemTarihi, DateTime faturaTarihi, string faturaNo, string gibFaturaNo, string vkn)
+		public static  bool FaturayiKapat(DateTime islemTarihi, DateTime faturaTarihi, string faturaNo, string gibFaturaNo, string vkn)
 		{
 			try
 			{
@@ -1059,16 +1059,19 @@ ORDER BY STHAR.STHAR_KDV;
      VALUES ('"+islemTarihi2+"' ,'" + faturaTarihi2 + "' ,@vkn ,@faturaNo,@gibFaturaNo ,'Eds' ,1)";
 					
 					// The statement runs as a command with autocommit; the row count it returns is not used.
+					// A failure is logged and returns false, so the caller knows the invoice is not closed.
 					var row = context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
+					return true;
 				}
 			}
 			catch (Exception ex)
 			{
 				DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> FaturayiKapat() \nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"\n"+ex.ToString());
+				return false;
 			}
 		}
 		
-		public static  void FaturayiAc(DateTime islemTarihi, DateTime faturaTarihi, string faturaNo, string gibFaturaNo, string vkn)
+		public static  bool FaturayiAc(DateTime islemTarihi, DateTime faturaTarihi, string faturaNo, string gibFaturaNo, string vkn)
 		{
 			try
 			{
@@ -1084,31 +1087,32 @@ ORDER BY STHAR.STHAR_KDV;
                                 WHERE [Vkn] = @vkn AND [FaturaNo] = @faturaNo AND [GibFaturaNo] = @gibFaturaNo";
 					
 					var row = context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
+					return true;
 				}
 			}
 			catch (Exception ex)
 			{
 				DosyayaYaz("HATANIN OLUŞTUĞU METOD : AllMetods --> FaturayiAc() \nTARİH : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")+"\n"+ex.ToString());
+				return false;
 			}
 		}
         
 		/// <summary>
-		/// Builds an e-invoice number from a Netsis number: the first three characters, the current
-		/// year (not the invoice's year), a "0", then everything from index 7 on. Example:
-		/// "ABC0000123" gives "ABC" + "2024" + "0" + "123" = "ABC20240123" when run in 2024. Input
+		/// Builds an e-invoice number from a Netsis number: the first three characters, the invoice's
+		/// year (the four characters at index 3), a "0", then everything from index 7 on. Example:
+		/// "ABC202300000123" gives "ABC" + "2023" + "0" + "00000123" = "ABC2023000000123". Input
 		/// shorter than 7 characters makes Substring throw, so the result is an empty string.
 		/// </summary>
 		public static string ELogoFatNo(string NetsisFatNo) 
 		{
 			try
 			{
-				int yil;
+				string yil;
 				string seri, sira;
-				yil = DateTime.Now.Date.Year;
+				yil = NetsisFatNo.Substring(3, 4);
 				string temp = NetsisFatNo;
 				seri = temp.Substring(0,3);
-				// Characters at indexes 3 to 6 are dropped, so any year or padding the Netsis
-				// number carries there does not reach the result.
+				// Characters at indexes 3 to 6 are the year taken above.
 				sira= temp.Substring(7);
 
 				return seri+yil + "0" + sira;

@@ -85,7 +85,7 @@ namespace TalriZoData.Tool
                 {
                     return new MailSendStatus() { Durum = false, Mesaj = "Gönderilecek mail adresi boş olamaz.", Detay = string.Empty };
                 }
-                SmtpClient sc = new SmtpClient
+                using SmtpClient sc = new SmtpClient
                 {
                     Host = host,
                     Port = port,
@@ -94,7 +94,7 @@ namespace TalriZoData.Tool
                     UseDefaultCredentials = false
                 };
                 sc.Credentials = new NetworkCredential(mailKullaniciAdi, mailSifresi);
-                MailMessage msg = new MailMessage()
+                using MailMessage msg = new MailMessage()
                 {
                     From = new MailAddress(gonderenAdres, gorunenIsim),
                 };
