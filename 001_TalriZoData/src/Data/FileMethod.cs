@@ -6,10 +6,10 @@ namespace TalriZoData.Data
     public class FileMethod
     {
         /// <summary>
-        /// Appends to the file, creating it if absent; any error is swallowed, so a failed write is
-        /// silent.
+        /// Appends to the file, creating it if absent. Returns false if the write fails, so the caller
+        /// knows the text was not saved.
         /// </summary>
-        public void JsonDosyayaYaz1(string text, string veriTabani)
+        public bool JsonDosyayaYaz1(string text, string veriTabani)
         {
             try
             {
@@ -17,17 +17,19 @@ namespace TalriZoData.Data
                 FileMode.Append, FileAccess.Write));
                 yaz.Write(text);
                 yaz.Close();
+                return true;
             }
             catch (Exception)
             {
+                return false;
             }
         }
 
         /// <summary>
         /// FileMode.Create truncates an existing file, so the whole text replaces prior content.
-        /// Errors are swallowed.
+        /// Returns false if the write fails, so the caller knows the settings were not saved.
         /// </summary>
-        public void JsonDosyayaYaz(string text, string veriTabani)
+        public bool JsonDosyayaYaz(string text, string veriTabani)
         {
             try
             {
@@ -35,9 +37,11 @@ namespace TalriZoData.Data
                 FileMode.Create, FileAccess.Write));
                 yaz.Write(text);
                 yaz.Close();
+                return true;
             }
             catch (Exception)
             {
+                return false;
             }
 
         }
