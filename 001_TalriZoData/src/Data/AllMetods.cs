@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Migrations;
 using System.Linq;
-using System.Collections.Generic;
-using System.Linq;
 using System.IO;
 using System.IO.Compression;
 using System.Data.SqlClient;
@@ -1060,7 +1058,7 @@ ORDER BY STHAR.STHAR_KDV;
 					
 					// The statement runs as a command with autocommit; the row count it returns is not used.
 					// A failure is logged and returns false, so the caller knows the invoice is not closed.
-					var row = context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
+					context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
 					return true;
 				}
 			}
@@ -1086,7 +1084,7 @@ ORDER BY STHAR.STHAR_KDV;
                                 SET [Durum] = 0
                                 WHERE [Vkn] = @vkn AND [FaturaNo] = @faturaNo AND [GibFaturaNo] = @gibFaturaNo";
 					
-					var row = context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
+					context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, query, SqlParam("@vkn", vkn), SqlParam("@faturaNo", faturaNo), SqlParam("@gibFaturaNo", gibFaturaNo));
 					return true;
 				}
 			}
@@ -1110,10 +1108,9 @@ ORDER BY STHAR.STHAR_KDV;
 				string yil;
 				string seri, sira;
 				yil = NetsisFatNo.Substring(3, 4);
-				string temp = NetsisFatNo;
-				seri = temp.Substring(0,3);
+				seri = NetsisFatNo.Substring(0,3);
 				// Characters at indexes 3 to 6 are the year taken above.
-				sira= temp.Substring(7);
+				sira= NetsisFatNo.Substring(7);
 
 				return seri+yil + "0" + sira;
 			}
