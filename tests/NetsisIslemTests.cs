@@ -4,9 +4,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Netsis jobs 2-4, 6, 9, 10 and 12 through the project's own calls, against the SQL Server stand-in, its
+    /// The invoice, invoice line, VAT base, ledger and invoice closing calls, against the SQL Server stand-in, its
     /// sample data of March 2024 (stubs/SqlServer/netsis-data.sql) and 001_TalriZoData/sql/EdsNesneleri.sql.
-    /// The waybill jobs (5) are left out: the given SQL reads the smallint SUBE_KODU into the string Sube.
+    /// The waybill calls are left out: the given SQL reads the smallint SUBE_KODU into the string Sube.
     /// </summary>
     public class NetsisIslemTests : IDisposable
     {

@@ -5,9 +5,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Netsis jobs 1, 7, 8 and 11 through the project's own calls, against the SQL Server stand-in
-    /// (bash stubs/sqlserver.sh) and its sample data (stubs/SqlServer/netsis-data.sql); EDSCn.cfg sits
-    /// beside the test executable.
+    /// The connection, company, business, branch, account and e-invoice registration calls, against
+    /// the SQL Server stand-in (bash stubs/sqlserver.sh) and its sample data
+    /// (stubs/SqlServer/netsis-data.sql); EDSCn.cfg sits beside the test executable.
     /// </summary>
     public class NetsisTests
     {

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Jobs 19-20 through ChannelFactory<IPostBoxService>, against the PostBox stand-in that test.sh starts
-    // (stubs/postbox.sh) with the data of stubs/PostBox/postbox-data.json.
+    // The session and read operations through ChannelFactory<IPostBoxService>, against the PostBox
+    // stand-in that test.sh starts (stubs/postbox.sh) with the data of stubs/PostBox/postbox-data.json.
     public class PostBoxTests : IDisposable
     {
         const string Fatura = "0f3c2a9e-5b1d-4c7e-9a20-1e6b7d4c8a01", Arsiv = "c41a8f62-0e7b-4d95-a3c6-9b8d2e1f7a03",

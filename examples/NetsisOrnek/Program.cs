@@ -1,4 +1,4 @@
-// Example of TalriZoData's Netsis jobs, on the database that EDSCn.cfg beside the executable names.
+// Example of TalriZoData's Netsis calls, on the database that EDSCn.cfg beside the executable names.
 // Usage: NetsisOrnek [SUBE|*] [SERI] [BASTARIH BITTARIH]
 //   SUBE: a branch code, or * for head office (every branch, the default); SERI: e-invoice series (ABC,DEF);
 //   dates yyyy-MM-dd (default March 2024). E-archive series ARS; errors go to NetsisOrnek.log in the temp folder.

@@ -1,6 +1,6 @@
 // Stand-in for the PostBox e-document web service, for tests and examples only: a SOAP 1.1 endpoint on
-// 127.0.0.1 that serves Login, Logout and the seven read operations of IPostBoxService (jobs 19-20 of
-// DESIGN.md) from postbox-data.json, reading and writing the messages with JaldeRex's own message contracts.
+// 127.0.0.1 that serves Login, Logout and the seven read operations of IPostBoxService from
+// postbox-data.json, reading and writing the messages with JaldeRex's own message contracts.
 // Usage: PostBoxStandIn [port [data file]]; the port defaults to POSTBOX_PORT, then 8085.
 using System.Net;
 using System.ServiceModel;
