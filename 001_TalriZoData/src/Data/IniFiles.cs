@@ -32,11 +32,12 @@ namespace TalriZoData.Data
             foreach (string satir in File.ReadAllLines(path))
             {
                 string s = satir.Trim();
+                int esit = s.IndexOf('=');
                 if (s.StartsWith("[") && s.EndsWith("]"))
                     bolum = s.Substring(1, s.Length - 2).Trim();
-                else if (s.Contains("=") && !s.StartsWith(";") && string.Equals(bolum, section, StringComparison.OrdinalIgnoreCase)
-                    && string.Equals(s.Substring(0, s.IndexOf('=')).Trim(), key, StringComparison.OrdinalIgnoreCase))
-                    return s.Substring(s.IndexOf('=') + 1).Trim();
+                else if (esit >= 0 && !s.StartsWith(";") && string.Equals(bolum, section, StringComparison.OrdinalIgnoreCase)
+                    && string.Equals(s.Substring(0, esit).Trim(), key, StringComparison.OrdinalIgnoreCase))
+                    return s.Substring(esit + 1).Trim();
             }
             return "";
         }
